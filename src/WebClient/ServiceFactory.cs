@@ -2,7 +2,6 @@ using MODEL;
 using MODEL.PublicControl;
 using DAL;
 using UI.ClientPublic;
-using UI.ServiceStorage;
 
 namespace UI.WebClient
 {

@@ -1,7 +1,5 @@
-using BillClass;
 using UI.BaseService;
 using UI.ClientPublic;
-using PubComponent;
 using System.Data;
 using System.Web;
 using System.Web.Security;

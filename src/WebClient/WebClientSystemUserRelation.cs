@@ -1,8 +1,6 @@
 using System.Data;
 using UI.ClientPublic;
 using UI.BaseService;
-using BillClass;
-using PubComponent;
 using System.Windows.Forms;
 using DAL;
 
